@@ -27,6 +27,7 @@ public class AdsManager : MonoBehaviour
 		HeyzapAds.Start(HEYZAP_APP_ID, 0);
 		// Preload so one is ready by the first show.
 		LoadInstertitialsAds();
+		ShowBootupAds();
 	}
 
 	private void HideBanner()
