@@ -11,7 +11,7 @@ public class AdsManager : MonoBehaviour
 
 	//Ads Required Section
 	private const string HEYZAP_APP_ID = "YOUR_HEYZAP_PUBLISHER_ID";
-	private int boutupCounter = 1;
+	private int bootupCounter = 1;
 
 	private void Start()
 	{
@@ -76,12 +76,12 @@ public class AdsManager : MonoBehaviour
 		{
 			HZInterstitialAd.Show();
 		}
-		else if (boutupCounter < 8)
+		else if (bootupCounter < 8)
 		{
 			// Retries each second by method name, so renaming the method breaks it; the counter
 			// starting at 1 allows 8 attempts in all.
 			Invoke("ShowBootupAds", 1);
-			boutupCounter++;
+			bootupCounter++;
 		}
 	}
 
