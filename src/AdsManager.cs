@@ -24,7 +24,7 @@ public class AdsManager : MonoBehaviour
 		service.StartSession(string.Empty, _androidApiKey);
 
 		//		~~ > Ads section
-		HeyzapAds.Start(HEYZAP_APP_ID, 0);
+		HeyzapAds.Start(HEYZAP_APP_ID, HeyzapAds.FLAG_NO_OPTIONS);
 		// Preload so one is ready by the first show.
 		LoadInstertitialsAds();
 		ShowBootupAds();

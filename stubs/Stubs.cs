@@ -77,6 +77,7 @@ namespace Heyzap
 {
 	public static class HeyzapAds
 	{
+		public const int FLAG_NO_OPTIONS = 0;
 		public static void Start(string publisherId, int options) { }
 	}
 
